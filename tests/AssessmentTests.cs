@@ -1,12 +1,17 @@
 using System;
 using System.Linq;
 using Lannera.DataLayer.Entities.Assessment;
+using Lannera.Framework.Core.Entity;
 using Xunit;
 
 namespace Backend.Tests
 {
     public class AssessmentTests
     {
+        public class Widget : EntityBase<Widget>
+        {
+        }
+
         private static Assessment Valid()
         {
             Assessment a = new Assessment();
@@ -69,6 +74,13 @@ namespace Backend.Tests
             a.ServiceType = "A";
             Assert.False(a.Validate());
             Assert.Equal("ReceiveDate", Assert.Single(a.ValidationErrors).PropertyName);
+        }
+
+        [Fact]
+        public void OtherEntityLooksUpItsOwnValidator()
+        {
+            var e = Assert.Throws<TypeLoadException>(() => new Widget().Validate(new Widget()));
+            Assert.Contains("Lannera.DataLayer.Entities.Widget.Validators.WidgetValidator", e.Message);
         }
     }
 }
