@@ -12,12 +12,12 @@ namespace Lannera.Framework.Core.Entity
         public bool Validate(TSource entity)
         {
             var NameSpace = "Lannera.DataLayer.Entities";
-            var ControllerName = typeof(TSource).Name;
+            var EntityName = typeof(TSource).Name;
 
             // The assembly is named by the namespace string, and the validator type by the entity's
             // name, e.g. "Lannera.DataLayer.Entities.Assessment.Validators.AssessmentValidator".
             var validatorObject =System.Activator.CreateInstance(NameSpace,
-                string.Format(NameSpace + ".{0}.Validators.{0}Validator", ControllerName)).Unwrap();
+                string.Format(NameSpace + ".{0}.Validators.{0}Validator", EntityName)).Unwrap();
             // The "as" cast yields null when that validator does not validate TSource, and the
             // next line then throws.
             Validator = validatorObject as AbstractValidator<TSource>;
