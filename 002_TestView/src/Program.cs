@@ -6,12 +6,12 @@ namespace TestView
     {
         static void Main(string[] args)
         {
-            Lannera.DataLayer.Entities.Assessment.Assessment a = new Lannera.DataLayer.Entities.Assessment.Assessment();
-            a.AssessmentID = 2;
-            a.ControlNumber = "02";
+            Lannera.DataLayer.Entities.Assessment.Assessment assessment = new Lannera.DataLayer.Entities.Assessment.Assessment();
+            assessment.AssessmentID = 2;
+            assessment.ControlNumber = "02";
             // Result is discarded; the run only exercises Validate for its side effects or
             // exceptions.
-            bool m = a.Validate();
+            assessment.Validate();
         }
     }
 }
