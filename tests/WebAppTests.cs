@@ -10,7 +10,7 @@ namespace Backend.Tests {
     [Fact]
     public void SiteServesTheFormAndAnswersItsPost() {
       string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-      Process site = Process.Start(new ProcessStartInfo("sh", Path.Combine(root, "001_MvcApplication1/start.sh")) { UseShellExecute = false });
+      Process site = Process.Start(new ProcessStartInfo("sh", Path.Combine(root, "MvcApplication1/start.sh")) { UseShellExecute = false });
       try {
         WebClient client = new WebClient();
         string page = null;
